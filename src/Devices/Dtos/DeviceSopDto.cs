@@ -1,0 +1,28 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel.DataAnnotations;
+
+namespace Jalrinix.DeviceManagement.Devices.Dtos
+{
+    /// <summary>
+    /// SOP header that belongs to one device.
+    /// </summary>
+    public class DeviceSopDto
+    {
+        /// <summary>
+        /// Null when the client is creating a new SOP header.
+        /// </summary>
+        public Guid? Id { get; set; }
+        [Required]
+        public string Name { get; set; }
+        public string? Description { get; set; }
+        /// <summary>
+        /// Non-nullable, so a missing value arrives as Guid.Empty.
+        /// </summary>
+        public Guid DeviceId { get; set; }
+        /// <summary>
+        /// Null means no tags.
+        /// </summary>
+        public List<string>? Tags { get; set; }
+    }
+}
