@@ -1,5 +1,4 @@
 using Jalrinix.AbpExtensions.Core.EntityExtensions;
-using Jalrinix.FailureModeManagement.FailureModes;
 using System;
 
 namespace Jalrinix.DeviceManagement.FaultReviewing.Dtos

@@ -1,5 +1,4 @@
 using Jalrinix.DeviceManagement.RiskRanks.Dtos;
-using Jalrinix.FailureModeManagement.FailureModes;
 using System;
 using Volo.Abp.Application.Dtos;
 

@@ -1,0 +1,5 @@
+namespace Jalrinix.DeviceManagement.Audits;
+
+public enum AuditEntityType
+{
+}

@@ -1,0 +1,5 @@
+namespace Jalrinix.DeviceManagement.DeviceMainteabces.DeviceMainteabcePlans;
+
+public enum DeviceMainteabcePlanState
+{
+}

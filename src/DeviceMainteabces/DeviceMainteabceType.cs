@@ -1,0 +1,5 @@
+namespace Jalrinix.DeviceManagement.DeviceMainteabces;
+
+public enum DeviceMainteabceType
+{
+}

@@ -1,0 +1,5 @@
+namespace Jalrinix.DeviceManagement.DeviceMainteabces.Packages;
+
+public enum DeviceMainteabcePackageState
+{
+}

@@ -1,0 +1,5 @@
+namespace Jalrinix.DeviceManagement.DeviceReviews;
+
+public enum DeviceReviewState
+{
+}

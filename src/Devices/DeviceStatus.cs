@@ -1,0 +1,5 @@
+namespace Jalrinix.DeviceManagement.Devices;
+
+public enum DeviceStatus
+{
+}

@@ -1,0 +1,5 @@
+namespace Jalrinix.DeviceManagement.FailureModes;
+
+public enum FailureObject
+{
+}

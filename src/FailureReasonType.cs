@@ -1,0 +1,5 @@
+namespace Jalrinix.DeviceManagement;
+
+public enum FailureReasonType
+{
+}

@@ -1,0 +1,5 @@
+namespace Jalrinix.DeviceManagement.FaultReviewing;
+
+public enum CorrespondOrderStatus
+{
+}

@@ -1,0 +1,5 @@
+namespace Jalrinix.DeviceManagement.Products;
+
+public enum ProductTypes
+{
+}
