@@ -18,14 +18,14 @@ namespace Jalrinix.DeviceManagement.FaultReviewing
         /// </summary>
         /// <param name="orderId"></param>
         /// <returns></returns>
-        Task<DeviceFaultReviewDto> GetByOrderIdAsync(Guid orderId);
+        Task<Dtos.DeviceFaultReviewDto> GetByOrderIdAsync(Guid orderId);
 
         /// <summary>
         /// 创建
         /// </summary>
         /// <param name="input"></param>
         /// <returns></returns>
-        Task<DeviceFaultReviewDto> CreateAsync(DeviceFaultReviewCreateDto input);
+        Task<Dtos.DeviceFaultReviewDto> CreateAsync(Dtos.DeviceFaultReviewCreateDto input);
 
         /// <summary>
         /// 提交 RPN 分析
@@ -39,14 +39,14 @@ namespace Jalrinix.DeviceManagement.FaultReviewing
         /// </summary>
         /// <param name="input"></param>
         /// <returns></returns>
-        Task<DeviceFaultReviewDto> SubmitMeasureAsync(SubmitMeasureDto input);
+        Task<Dtos.DeviceFaultReviewDto> SubmitMeasureAsync(SubmitMeasureDto input);
 
         /// <summary>
         /// 获取 FMEA 数据列表
         /// </summary>
         /// <param name="input"></param>
         /// <returns></returns>
-        Task<PagedResultDto<DeviceFaultReviewDto>> GetListAsync(DeviceFaultReviewRequestDto input);
+        Task<PagedResultDto<Dtos.DeviceFaultReviewDto>> GetListAsync(Dtos.DeviceFaultReviewRequestDto input);
 
         /// <summary>
         /// 获取设备树状节点带上运维工单数据

@@ -16,12 +16,12 @@ namespace Jalrinix.DeviceManagement.FaultReviewing
         /// <summary>
         /// 评价（ 创建或更新）
         /// </summary>
-        Task<FaultEvaluationDto> UpdateOrCreateAsync(FaultEvaluationCreateOrUpdateDto input);
+        Task<Dtos.FaultEvaluationDto> UpdateOrCreateAsync(FaultEvaluationCreateOrUpdateDto input);
 
         /// <summary>
         /// 创建评价执行单
         /// </summary>
-        Task<FaultEvaluationDto> CreateFaultEvaluationExecutionAsync(FaultEvaluationExecutionCreateDto input);
+        Task<Dtos.FaultEvaluationDto> CreateFaultEvaluationExecutionAsync(FaultEvaluationExecutionCreateDto input);
 
         /// <summary>
         /// 处理 
