@@ -59,7 +59,7 @@ public class LocalizationResourceDictionary : Dictionary<Type, LocalizationResou
 {
     public LocalizationResource Add<TResource>(string defaultCultureName)
     {
-        var resource = new LocalizationResource(typeof(TResource), defaultCultureName);
+        var resource = new LocalizationResource(defaultCultureName);
         Add(typeof(TResource), resource);
         return resource;
     }
@@ -67,16 +67,13 @@ public class LocalizationResourceDictionary : Dictionary<Type, LocalizationResou
 
 public class LocalizationResource
 {
-    public Type ResourceType { get; }
-
     public string DefaultCultureName { get; }
 
     /// <summary>Virtual folders holding one {"culture": ..., "texts": {...}} file a culture, named {culture}.json.</summary>
     public List<string> VirtualJsonPaths { get; } = new();
 
-    public LocalizationResource(Type resourceType, string defaultCultureName)
+    public LocalizationResource(string defaultCultureName)
     {
-        ResourceType = resourceType;
         DefaultCultureName = defaultCultureName;
     }
 
