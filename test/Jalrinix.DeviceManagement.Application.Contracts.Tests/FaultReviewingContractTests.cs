@@ -1,6 +1,11 @@
 using System;
 using System.Linq;
+using System.Text.Json;
+using Jalrinix.DeviceManagement.DeviceReviews.Dtos;
+using Jalrinix.DeviceManagement.FailureModes.Dtos;
 using Jalrinix.DeviceManagement.FaultReviewing;
+using Jalrinix.DeviceManagement.Products.Dtos;
+using Jalrinix.DeviceManagement.RiskAssessments.Dtos;
 using Xunit;
 
 namespace Jalrinix.DeviceManagement;
@@ -19,6 +24,23 @@ public class FaultReviewingContractTests
 
         Assert.Contains(typeof(FaultReviewing.Dtos.DeviceFaultReviewCreateDto), types);
         Assert.All(types, type => Assert.Equal("Jalrinix.DeviceManagement.FaultReviewing.Dtos", type.Namespace));
+    }
+
+    [Fact]
+    public void Dtos_read_back_every_value_that_a_proxied_service_returns()
+    {
+        var id = Guid.NewGuid();
+        Assert.Single(Read<DeviceReviewDto>("{\"AuditLoggings\":[{}]}").AuditLoggings);
+        Assert.Equal(id, Read<DeviceReviewScopeDto>($"{{\"UserId\":\"{id}\"}}").UserId);
+        Assert.Equal("FR-1", Read<FailureReasonDto>("{\"Code\":\"FR-1\"}").Code);
+        Assert.Equal(id, Read<OptionalDeviceVersionDto>($"{{\"ProductTreeId\":\"{id}\"}}").ProductTreeId);
+        Assert.Equal(id, Read<ProductDto>($"{{\"TreeId\":\"{id}\"}}").TreeId);
+        Assert.Equal(id, Read<RiskAssessmentDto>($"{{\"TenantId\":\"{id}\"}}").TenantId);
+    }
+
+    private static T Read<T>(string json)
+    {
+        return JsonSerializer.Deserialize<T>(json)!;
     }
 
     private static Type[] Unwrap(Type type)

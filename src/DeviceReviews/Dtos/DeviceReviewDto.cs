@@ -72,9 +72,9 @@ namespace Jalrinix.DeviceManagement.DeviceReviews.Dtos
         public List<DeviceReviewResultDto> DeviceReviewResults { get; set; }
 
         /// <summary>
-        /// Private setter: fill this only by mapping or inside this class.
+        /// The audit log entries of the review.
         /// </summary>
-        public List<DeviceReviewAuditLoggingDto> AuditLoggings { get; private set; }
+        public List<DeviceReviewAuditLoggingDto> AuditLoggings { get; set; }
 
         /// <summary>
         /// Extra fields beyond those declared; may be null.

@@ -8,9 +8,9 @@ namespace Jalrinix.DeviceManagement.DeviceReviews.Dtos
     public class DeviceReviewScopeDto
     {
         /// <summary>
-        /// Private setter: assignable only by mapping or inside this class.
+        /// The user who gave the score.
         /// </summary>
-        public Guid UserId { get; private set; }
+        public Guid UserId { get; set; }
 
         /// <summary>
         /// Result this score belongs to.

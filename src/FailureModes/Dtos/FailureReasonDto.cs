@@ -16,9 +16,9 @@ namespace Jalrinix.DeviceManagement.FailureModes.Dtos
         public string Reason { get; set; }
         public FailureReasonType ReasonType { get; set; }
         /// <summary>
-        /// Only this type can set the code.
+        /// 原因编码
         /// </summary>
-        public virtual string Code { get; private set; }
+        public virtual string Code { get; set; }
         /// <summary>
         /// Starts empty, so a cause without measures serialises as [].
         /// </summary>

@@ -15,8 +15,8 @@ namespace Jalrinix.DeviceManagement.Products.Dtos
         public string DeviceVersion { get; set; }
 
         /// <summary>
-        /// The private setter means code outside this type cannot assign the value.
+        /// The product tree node this device version belongs to.
         /// </summary>
-        public Guid ProductTreeId { get; private set; }
+        public Guid ProductTreeId { get; set; }
     }
 }

@@ -16,9 +16,9 @@ namespace Jalrinix.DeviceManagement.Products.Dtos
         public Guid? ManufacturerId { get; set; }
 
         /// <summary>
-        /// Only this type can set it, so callers read the tree id but cannot assign it.
+        /// The product tree node of this product.
         /// </summary>
-        public Guid TreeId { get; private set; }
+        public Guid TreeId { get; set; }
 
         public Guid? ProductCategoryId { get; set; }
 

@@ -31,9 +31,8 @@ namespace Jalrinix.DeviceManagement.RiskAssessments.Dtos
         /// </summary>
         public virtual bool IsSystem { get; set; }
         /// <summary>
-        /// The private setter means this value is only set by code inside the class, such as a
-        /// mapper.
+        /// The tenant the assessment belongs to; null for the host.
         /// </summary>
-        public virtual Guid? TenantId { get; private set; }
+        public virtual Guid? TenantId { get; set; }
     }
 }
