@@ -38,7 +38,7 @@ namespace Jalrinix.DeviceManagement.DeviceMainteabces
         /// </summary>
         Task<DeviceMainteabceWorkOrderDto> SendWorkOrdersAsync(Guid id, SendWorkOrderDto sendWorkOrderDto);
 
-        // 能力2:抢单
+        // 抢单
         Task GrabAsync(Guid workOrderId);
 
         /// <summary>
