@@ -149,13 +149,13 @@ public class DeviceManagementPermissionDefinitionProvider : PermissionDefinition
         #region 风险管理
 
         // As above, the group name relies on nameof matching RiskManagement.GroupName.
-        var riskArchivesManagementGroup =
+        var riskManagementGroup =
             context.AddGroup(nameof(RiskManagement), L("Permission:RiskManagement"));
 
 
         // Risk permissions use MultiTenancySides.Both, so host and tenants can each be granted
         // them. All other groups here are tenant only.
-        var riskRanksPermission = riskArchivesManagementGroup.AddPermission(RiskManagement.RiskRanks.Default,
+        var riskRanksPermission = riskManagementGroup.AddPermission(RiskManagement.RiskRanks.Default,
             L("Permission:RiskRanks"), MultiTenancySides.Both); // 风险等级
 
         riskRanksPermission.AddChild(RiskManagement.RiskRanks.Create, L("Permission:Create"),
@@ -166,7 +166,7 @@ public class DeviceManagementPermissionDefinitionProvider : PermissionDefinition
             MultiTenancySides.Both); // 删
 
         var riskAssessmentPermission =
-            riskArchivesManagementGroup.AddPermission(RiskManagement.RiskAssessment.Default,
+            riskManagementGroup.AddPermission(RiskManagement.RiskAssessment.Default,
                 L("Permission:RiskAssessment"), MultiTenancySides.Both);
 
         // The child order differs from the other blocks, with Edit before Create. Order only
