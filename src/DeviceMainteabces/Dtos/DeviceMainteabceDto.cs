@@ -47,7 +47,6 @@ public class DeviceMainteabceDto : FullAuditedEntityDto<Guid>, IHasExtraProperti
     /// 排序
     /// </summary>
     public int Level {
-        // Level holds the sort order, per its own note.
         get;
         set;
     }
